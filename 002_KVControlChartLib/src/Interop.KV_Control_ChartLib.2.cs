@@ -17,6 +17,178 @@ namespace KV_Control_ChartLib
     {
 
         /// <summary>
+        /// Properties are read and written through IDispatch by DispId, like the methods below. A
+        /// colour travels as an OLE_COLOR uint in 0x00BBGGRR order and a font as a stdole.StdFont.
+        /// </summary>
+        [global::System.Runtime.InteropServices.DispIdAttribute(1)]
+        bool Unified_X_Axis { get; set; }
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(2)]
+        bool Unified_Y_Axis { get; set; }
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(3)]
+        bool BorderVisibleState { get; set; }
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(4)]
+        [global::System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")]
+        uint BorderColor { get; set; }
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(5)]
+        [global::System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")]
+        uint CursorColor { get; set; }
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(6)]
+        [global::System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")]
+        uint ScrollColor { get; set; }
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(7)]
+        [global::System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")]
+        uint GraphicCaptionColor { get; set; }
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(8)]
+        [global::System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")]
+        uint BkColor2_forGradientFill { get; set; }
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(9)]
+        string GraphicCaption { get; set; }
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(10)]
+        [global::System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")]
+        uint BkColor { get; set; }
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(11)]
+        Align GraphicCaptionAlignment { get; set; }
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(12)]
+        Dimension CursorType { get; set; }
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(13)]
+        BkGradient BkGradientType { get; set; }
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(14)]
+        stdole.StdFont GraphicCaptionFont { get; set; }
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(15)]
+        bool MessageError { get; set; }
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(16)]
+        bool GridVisible { get; set; }
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(17)]
+        [global::System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")]
+        uint GridColor { get; set; }
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(18)]
+        [global::System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")]
+        uint GraphicBkColor { get; set; }
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(19)]
+        [global::System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")]
+        uint GraphicBkColor2_forGradientFill { get; set; }
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(20)]
+        GraphicBkGradient GraphicBkGradientType { get; set; }
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(21)]
+        stdole.StdFont Font_X_Axis { get; set; }
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(22)]
+        stdole.StdFont Font_Y_Axis { get; set; }
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(23)]
+        Align FontAlignment_X_Axis { get; set; }
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(24)]
+        Align FontAlignment_Y_Axis { get; set; }
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(25)]
+        Dimension GraphicDimension { get; set; }
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(26)]
+        short CountVerticalGridLine { get; set; }
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(27)]
+        short CountHorizontalGridLine { get; set; }
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(28)]
+        short Tools { get; set; }
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(29)]
+        [global::System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")]
+        uint ListTool_TextColor { get; set; }
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(30)]
+        [global::System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")]
+        uint ListTool_BkColor { get; set; }
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(31)]
+        ListStyle ListTool_Style { get; set; }
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(32)]
+        short BarWidth { get; set; }
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(33)]
+        short AreaDepth { get; set; }
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(34)]
+        bool AreaGraphWithLine { get; set; }
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(35)]
+        AG_GridType AreaGraphGridType { get; set; }
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(36)]
+        bool AreaGraphSort { get; set; }
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(37)]
+        short BubbleMaxRadius { get; set; }
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(38)]
+        PB_Type PolarBarType { get; set; }
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(39)]
+        double PolarBarAngle { get; set; }
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(40)]
+        PDirection PolarDirectionOfRotation { get; set; }
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(41)]
+        double PolarStartAngleOfRotation { get; set; }
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(42)]
+        RadLegAlign RadialLegendAlignment { get; set; }
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(43)]
+        string AliasOfBinary_0 { get; set; }
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(44)]
+        string AliasOfBinary_1 { get; set; }
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(45)]
+        double DonutCoefficient { get; set; }
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(46)]
+        short DistanceBetweenTwoPoints { get; set; }
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(47)]
+        int AllocMemory { get; set; }
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(48)]
+        GlType GalleryType { get; set; }
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(52)]
+        bool ShowValue { get; set; }
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(59)]
+        [global::System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")]
+        uint ValueColor { get; set; }
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(60)]
+        bool TextInsteadNumbers { get; set; }
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(69)]
+        bool DataExample { get; set; }
+
+        /// <summary>
         /// PreserveSig and InternalCall say the runtime supplies the body of each member, so the
         /// declarations carry no C# code. Each member takes the return type and parameter list
         /// declared here. The two strings go out as BSTRs, and a null string passes a null BSTR,
@@ -256,23 +428,19 @@ namespace KV_Control_ChartLib
     }
 
     /// <summary>
-    /// TypeLibType 16 marks the delegate hidden, and ComVisible(false) keeps it out of any exported
-    /// type library. Each delegate here must keep exactly the parameter list of the same-named
-    /// member of _DKV_Control_ChartEvents, or a sink built from them will not bind.
+    /// ComVisible(false) keeps the delegate out of any exported type library; C# allows no
+    /// TypeLibType on a delegate. Each delegate here must keep exactly the parameter list of the
+    /// same-named member of _DKV_Control_ChartEvents, or a sink built from them will not bind.
     /// </summary>
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)16)]
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _DKV_Control_ChartEvents_ClickEventHandler();
 
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)16)]
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _DKV_Control_ChartEvents_CursorOffEventHandler();
 
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)16)]
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _DKV_Control_ChartEvents_CursorOnEventHandler();
 
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)16)]
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _DKV_Control_ChartEvents_DblClickEventHandler();
 
@@ -280,15 +448,12 @@ namespace KV_Control_ChartLib
     /// ErrorID is a 16-bit short and arrives exactly as raised. Its meaning is defined by the
     /// control, not by this file.
     /// </summary>
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)16)]
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _DKV_Control_ChartEvents_ErrorMessageEventHandler(short ErrorID);
 
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)16)]
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _DKV_Control_ChartEvents_FileOpenEventHandler();
 
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)16)]
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _DKV_Control_ChartEvents_FileSaveEventHandler();
 
@@ -296,14 +461,12 @@ namespace KV_Control_ChartLib
     /// KeyCode is passed by reference, so a value the handler assigns to it is copied back to the
     /// caller that raised the event. Shift is passed by value, and changes made to it are not seen.
     /// </summary>
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)16)]
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _DKV_Control_ChartEvents_KeyDownEventHandler(ref short KeyCode, short Shift);
 
     /// <summary>
     /// KeyCode is by reference here too, and the same copy-back rule applies as for KeyDown.
     /// </summary>
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)16)]
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _DKV_Control_ChartEvents_KeyUpEventHandler(ref short KeyCode, short Shift);
 
@@ -311,22 +474,18 @@ namespace KV_Control_ChartLib
     /// x and y are int pixel coordinates, as the OLE_XPOS_PIXELS and OLE_YPOS_PIXELS aliases state.
     /// Button and Shift are 16-bit shorts.
     /// </summary>
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)16)]
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _DKV_Control_ChartEvents_MouseDownEventHandler(short Button, short Shift, [global::System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_XPOS_PIXELS")] int x, [global::System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_YPOS_PIXELS")] int y);
 
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)16)]
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _DKV_Control_ChartEvents_MouseUpEventHandler(short Button, short Shift, [global::System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_XPOS_PIXELS")] int x, [global::System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_YPOS_PIXELS")] int y);
 
     /// <summary>
     /// CurrentValueIndex is a 32-bit int, matching the int point indices used by SetChartValue.
     /// </summary>
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)16)]
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _DKV_Control_ChartEvents_MoveCursorEventHandler(int CurrentValueIndex);
 
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)16)]
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _DKV_Control_ChartEvents_MovePolarCursorEventHandler(double AngleOfRotation);
 
@@ -334,19 +493,15 @@ namespace KV_Control_ChartLib
     /// ShowSeries arrives as a managed bool converted from a VARIANT_BOOL, and SeriesIndex arrives
     /// as a 16-bit short.
     /// </summary>
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)16)]
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _DKV_Control_ChartEvents_OnClickListSeriesEventHandler(bool ShowSeries, short SeriesIndex);
 
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)16)]
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _DKV_Control_ChartEvents_OnFunction1EventHandler();
 
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)16)]
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _DKV_Control_ChartEvents_OnFunction2EventHandler();
 
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)16)]
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _DKV_Control_ChartEvents_OnGOEventHandler();
 
@@ -354,35 +509,27 @@ namespace KV_Control_ChartLib
     /// Both arguments are 32-bit ints delivered unchanged. The same parameter list is shared with
     /// the vertical scroll handler.
     /// </summary>
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)16)]
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _DKV_Control_ChartEvents_OnGraphicHScrollEventHandler(int nSBCode, int nPos);
 
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)16)]
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _DKV_Control_ChartEvents_OnGraphicVScrollEventHandler(int nSBCode, int nPos);
 
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)16)]
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _DKV_Control_ChartEvents_OnSTOPEventHandler();
 
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)16)]
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _DKV_Control_ChartEvents_PrintEventHandler();
 
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)16)]
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _DKV_Control_ChartEvents_ZoomMinusEventHandler();
 
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)16)]
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _DKV_Control_ChartEvents_ZoomOffEventHandler();
 
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)16)]
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _DKV_Control_ChartEvents_ZoomOnEventHandler();
 
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)16)]
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _DKV_Control_ChartEvents_ZoomPlusEventHandler();
 
@@ -515,6 +662,51 @@ namespace KV_Control_ChartLib
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(-601)]
         void DblClick();
+    }
+    /// <summary>
+    /// The coclass's event interface. The runtime hands a subscription to one of these events on
+    /// the control to _DKV_Control_ChartEvents_EventProvider, which advises a sink for it.
+    /// </summary>
+    [global::System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(_DKV_Control_ChartEvents), typeof(_DKV_Control_ChartEvents_EventProvider))]
+    [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public interface _DKV_Control_ChartEvents_Event
+    {
+        event _DKV_Control_ChartEvents_MoveCursorEventHandler MoveCursor;
+        event _DKV_Control_ChartEvents_CursorOnEventHandler CursorOn;
+        event _DKV_Control_ChartEvents_CursorOffEventHandler CursorOff;
+        event _DKV_Control_ChartEvents_PrintEventHandler Print;
+        event _DKV_Control_ChartEvents_FileOpenEventHandler FileOpen;
+        event _DKV_Control_ChartEvents_FileSaveEventHandler FileSave;
+        event _DKV_Control_ChartEvents_ZoomOnEventHandler ZoomOn;
+        event _DKV_Control_ChartEvents_ZoomOffEventHandler ZoomOff;
+        event _DKV_Control_ChartEvents_OnFunction1EventHandler OnFunction1;
+        event _DKV_Control_ChartEvents_OnFunction2EventHandler OnFunction2;
+        event _DKV_Control_ChartEvents_OnSTOPEventHandler OnSTOP;
+        event _DKV_Control_ChartEvents_OnGOEventHandler OnGO;
+        event _DKV_Control_ChartEvents_OnClickListSeriesEventHandler OnClickListSeries;
+        event _DKV_Control_ChartEvents_ErrorMessageEventHandler ErrorMessage;
+        event _DKV_Control_ChartEvents_OnGraphicHScrollEventHandler OnGraphicHScroll;
+        event _DKV_Control_ChartEvents_OnGraphicVScrollEventHandler OnGraphicVScroll;
+        event _DKV_Control_ChartEvents_MouseDownEventHandler MouseDown;
+        event _DKV_Control_ChartEvents_MouseUpEventHandler MouseUp;
+        event _DKV_Control_ChartEvents_ZoomPlusEventHandler ZoomPlus;
+        event _DKV_Control_ChartEvents_ZoomMinusEventHandler ZoomMinus;
+        event _DKV_Control_ChartEvents_MovePolarCursorEventHandler MovePolarCursor;
+        event _DKV_Control_ChartEvents_KeyDownEventHandler KeyDown;
+        event _DKV_Control_ChartEvents_KeyUpEventHandler KeyUp;
+        event _DKV_Control_ChartEvents_ClickEventHandler Click;
+        event _DKV_Control_ChartEvents_DblClickEventHandler DblClick;
+    }
+
+    /// <summary>
+    /// The coclass interface: the dispatch interface with its events. CoClass lets new create
+    /// KV_Control_ChartClass through it.
+    /// </summary>
+    [global::System.Runtime.InteropServices.GuidAttribute("828BC672-4B02-4492-9B50-FEA780DEF87B")]
+    [global::System.Runtime.InteropServices.CoClassAttribute(typeof(KV_Control_ChartClass))]
+    [global::System.Runtime.InteropServices.ComImport()]
+    public interface KV_Control_Chart : _DKV_Control_Chart, _DKV_Control_ChartEvents_Event
+    {
     }
 }
 #pragma warning restore 1591
