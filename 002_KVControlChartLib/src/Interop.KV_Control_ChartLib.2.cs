@@ -663,6 +663,7 @@ namespace KV_Control_ChartLib
         [global::System.Runtime.InteropServices.DispIdAttribute(-601)]
         void DblClick();
     }
+
     /// <summary>
     /// The coclass's event interface. The runtime hands a subscription to one of these events on
     /// the control to _DKV_Control_ChartEvents_EventProvider, which advises a sink for it.
