@@ -224,7 +224,7 @@ public class ChartTests : IDisposable
         ChartControl ocx = this.Place();
         var senders = new List<object>();
         var seen = new List<string>();
-        EventHandler saw(string name) => (sender, e) => { senders.Add(sender); seen.Add(name); };
+        EventHandler saw(string name) => (sender, e) => add(sender, name);
         void add(object sender, string what)
         {
             senders.Add(sender);
