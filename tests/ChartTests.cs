@@ -323,6 +323,7 @@ public class ChartTests : IDisposable
         KV_Control_ChartLib._DKV_Control_ChartEvents_MoveCursorEventHandler first = index => seen.Add("first " + index);
         KV_Control_ChartLib._DKV_Control_ChartEvents_MoveCursorEventHandler second = index => seen.Add("second " + index);
 
+        events.MoveCursor -= first;
         events.MoveCursor += first;
         events.MoveCursor += second;
         events.MoveCursor += first;

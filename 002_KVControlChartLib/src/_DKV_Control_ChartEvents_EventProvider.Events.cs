@@ -7,13 +7,18 @@ namespace KV_Control_ChartLib
     internal sealed partial class _DKV_Control_ChartEvents_EventProvider
     {
         /// <summary>
-        /// Unadvises every sink still listed and releases the connection point, under the same
-        /// lock as the add and remove methods. It runs as a finalizer's cleanup would, so it does
-        /// not throw. Named Finalize because Dispose calls it; it is not a destructor.
+        /// Runs the cleanup when the provider is collected without having been disposed.
         /// </summary>
-#pragma warning disable 465
-        public void Finalize()
-#pragma warning restore 465
+        ~_DKV_Control_ChartEvents_EventProvider()
+        {
+            this.Cleanup();
+        }
+
+        /// <summary>
+        /// Unadvises every sink still listed and releases the connection point, under the same
+        /// lock as the add and remove methods. The finalizer runs it too, so it does not throw.
+        /// </summary>
+        private void Cleanup()
         {
             Monitor.Enter(this);
             try
