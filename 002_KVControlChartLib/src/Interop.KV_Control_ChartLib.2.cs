@@ -3,15 +3,15 @@
 namespace KV_Control_ChartLib
 {
     /// <summary>
-    /// This interface is called only through IDispatch: InterfaceType 2 means every call is
+    /// This interface is called only through IDispatch: InterfaceIsIDispatch means every call is
     /// resolved by its DispId at run time, not by its slot in a vtable. You may reorder the members
     /// freely, but each DispId must stay exactly as the control's type library declares it. A wrong
-    /// DispId calls a different member or fails at run time, not at compile time. TypeLibType 4096
+    /// DispId calls a different member or fails at run time, not at compile time. FDispatchable
     /// marks the type as dispatchable, and the Guid must match the control's dispinterface.
     /// </summary>
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)4096)]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [global::System.Runtime.InteropServices.GuidAttribute("828BC672-4B02-4492-9B50-FEA780DEF87B")]
-    [global::System.Runtime.InteropServices.InterfaceTypeAttribute((short)2)]
+    [global::System.Runtime.InteropServices.InterfaceTypeAttribute(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [global::System.Runtime.InteropServices.ComImport()]
     public interface _DKV_Control_Chart
     {
@@ -538,9 +538,9 @@ namespace KV_Control_ChartLib
     /// matched by DispId, not by member order. Every DispId here must match the control's event
     /// type library.
     /// </summary>
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)4096)]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [global::System.Runtime.InteropServices.GuidAttribute("9AA3375B-7014-446F-AD3A-413F6F22A105")]
-    [global::System.Runtime.InteropServices.InterfaceTypeAttribute((short)2)]
+    [global::System.Runtime.InteropServices.InterfaceTypeAttribute(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [global::System.Runtime.InteropServices.ComImport()]
     public interface _DKV_Control_ChartEvents
     {
