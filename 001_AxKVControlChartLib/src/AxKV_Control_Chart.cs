@@ -108,7 +108,7 @@ namespace AxKV_Control_ChartLib {
                 }
                 // The control stores colors as 32-bit OLE colors in 0x00BBGGRR order. Color.Red
                 // comes back from 0x000000FF and goes out as that same value.
-                return AxHost.GetColorFromOleColor(((uint)(this.ocx.BorderColor)));
+                return AxHost.GetColorFromOleColor(this.ocx.BorderColor);
             }
             set {
                 if ((this.ocx == null)) {
@@ -116,7 +116,7 @@ namespace AxKV_Control_ChartLib {
                 }
                 // A Color is converted to OLE form before it is sent, so any Color can be assigned
                 // here. Alpha is not carried in the OLE value.
-                this.ocx.BorderColor = ((uint)(AxHost.GetOleColorFromColor(value)));
+                this.ocx.BorderColor = AxHost.GetOleColorFromColor(value);
             }
         }
         
@@ -128,13 +128,13 @@ namespace AxKV_Control_ChartLib {
                 if ((this.ocx == null)) {
                     throw new AxHost.InvalidActiveXStateException("CursorColor", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return AxHost.GetColorFromOleColor(((uint)(this.ocx.CursorColor)));
+                return AxHost.GetColorFromOleColor(this.ocx.CursorColor);
             }
             set {
                 if ((this.ocx == null)) {
                     throw new AxHost.InvalidActiveXStateException("CursorColor", AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                this.ocx.CursorColor = ((uint)(AxHost.GetOleColorFromColor(value)));
+                this.ocx.CursorColor = AxHost.GetOleColorFromColor(value);
             }
         }
         
@@ -146,13 +146,13 @@ namespace AxKV_Control_ChartLib {
                 if ((this.ocx == null)) {
                     throw new AxHost.InvalidActiveXStateException("ScrollColor", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return AxHost.GetColorFromOleColor(((uint)(this.ocx.ScrollColor)));
+                return AxHost.GetColorFromOleColor(this.ocx.ScrollColor);
             }
             set {
                 if ((this.ocx == null)) {
                     throw new AxHost.InvalidActiveXStateException("ScrollColor", AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                this.ocx.ScrollColor = ((uint)(AxHost.GetOleColorFromColor(value)));
+                this.ocx.ScrollColor = AxHost.GetOleColorFromColor(value);
             }
         }
         
@@ -164,13 +164,13 @@ namespace AxKV_Control_ChartLib {
                 if ((this.ocx == null)) {
                     throw new AxHost.InvalidActiveXStateException("GraphicCaptionColor", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return AxHost.GetColorFromOleColor(((uint)(this.ocx.GraphicCaptionColor)));
+                return AxHost.GetColorFromOleColor(this.ocx.GraphicCaptionColor);
             }
             set {
                 if ((this.ocx == null)) {
                     throw new AxHost.InvalidActiveXStateException("GraphicCaptionColor", AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                this.ocx.GraphicCaptionColor = ((uint)(AxHost.GetOleColorFromColor(value)));
+                this.ocx.GraphicCaptionColor = AxHost.GetOleColorFromColor(value);
             }
         }
         
@@ -182,13 +182,13 @@ namespace AxKV_Control_ChartLib {
                 if ((this.ocx == null)) {
                     throw new AxHost.InvalidActiveXStateException("BkColor2_forGradientFill", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return AxHost.GetColorFromOleColor(((uint)(this.ocx.BkColor2_forGradientFill)));
+                return AxHost.GetColorFromOleColor(this.ocx.BkColor2_forGradientFill);
             }
             set {
                 if ((this.ocx == null)) {
                     throw new AxHost.InvalidActiveXStateException("BkColor2_forGradientFill", AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                this.ocx.BkColor2_forGradientFill = ((uint)(AxHost.GetOleColorFromColor(value)));
+                this.ocx.BkColor2_forGradientFill = AxHost.GetOleColorFromColor(value);
             }
         }
         
@@ -217,13 +217,13 @@ namespace AxKV_Control_ChartLib {
                 if ((this.ocx == null)) {
                     throw new AxHost.InvalidActiveXStateException("BkColor", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return AxHost.GetColorFromOleColor(((uint)(this.ocx.BkColor)));
+                return AxHost.GetColorFromOleColor(this.ocx.BkColor);
             }
             set {
                 if ((this.ocx == null)) {
                     throw new AxHost.InvalidActiveXStateException("BkColor", AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                this.ocx.BkColor = ((uint)(AxHost.GetOleColorFromColor(value)));
+                this.ocx.BkColor = AxHost.GetOleColorFromColor(value);
             }
         }
         
@@ -288,7 +288,7 @@ namespace AxKV_Control_ChartLib {
                 }
                 // Converts the control's font object to a managed Font on every read, so each get
                 // returns a new Font instance.
-                return ((System.Drawing.Font)(AxHost.GetFontFromIFont(this.ocx.GraphicCaptionFont)));
+                return AxHost.GetFontFromIFont(this.ocx.GraphicCaptionFont);
             }
             set {
                 if ((this.ocx == null)) {
@@ -342,13 +342,13 @@ namespace AxKV_Control_ChartLib {
                 if ((this.ocx == null)) {
                     throw new AxHost.InvalidActiveXStateException("GridColor", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return AxHost.GetColorFromOleColor(((uint)(this.ocx.GridColor)));
+                return AxHost.GetColorFromOleColor(this.ocx.GridColor);
             }
             set {
                 if ((this.ocx == null)) {
                     throw new AxHost.InvalidActiveXStateException("GridColor", AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                this.ocx.GridColor = ((uint)(AxHost.GetOleColorFromColor(value)));
+                this.ocx.GridColor = AxHost.GetOleColorFromColor(value);
             }
         }
         
@@ -360,13 +360,13 @@ namespace AxKV_Control_ChartLib {
                 if ((this.ocx == null)) {
                     throw new AxHost.InvalidActiveXStateException("GraphicBkColor", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return AxHost.GetColorFromOleColor(((uint)(this.ocx.GraphicBkColor)));
+                return AxHost.GetColorFromOleColor(this.ocx.GraphicBkColor);
             }
             set {
                 if ((this.ocx == null)) {
                     throw new AxHost.InvalidActiveXStateException("GraphicBkColor", AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                this.ocx.GraphicBkColor = ((uint)(AxHost.GetOleColorFromColor(value)));
+                this.ocx.GraphicBkColor = AxHost.GetOleColorFromColor(value);
             }
         }
         
@@ -378,13 +378,13 @@ namespace AxKV_Control_ChartLib {
                 if ((this.ocx == null)) {
                     throw new AxHost.InvalidActiveXStateException("GraphicBkColor2_forGradientFill", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return AxHost.GetColorFromOleColor(((uint)(this.ocx.GraphicBkColor2_forGradientFill)));
+                return AxHost.GetColorFromOleColor(this.ocx.GraphicBkColor2_forGradientFill);
             }
             set {
                 if ((this.ocx == null)) {
                     throw new AxHost.InvalidActiveXStateException("GraphicBkColor2_forGradientFill", AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                this.ocx.GraphicBkColor2_forGradientFill = ((uint)(AxHost.GetOleColorFromColor(value)));
+                this.ocx.GraphicBkColor2_forGradientFill = AxHost.GetOleColorFromColor(value);
             }
         }
         
@@ -413,7 +413,7 @@ namespace AxKV_Control_ChartLib {
                 if ((this.ocx == null)) {
                     throw new AxHost.InvalidActiveXStateException("Font_X_Axis", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return ((System.Drawing.Font)(AxHost.GetFontFromIFont(this.ocx.Font_X_Axis)));
+                return AxHost.GetFontFromIFont(this.ocx.Font_X_Axis);
             }
             set {
                 if ((this.ocx == null)) {
@@ -431,7 +431,7 @@ namespace AxKV_Control_ChartLib {
                 if ((this.ocx == null)) {
                     throw new AxHost.InvalidActiveXStateException("Font_Y_Axis", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return ((System.Drawing.Font)(AxHost.GetFontFromIFont(this.ocx.Font_Y_Axis)));
+                return AxHost.GetFontFromIFont(this.ocx.Font_Y_Axis);
             }
             set {
                 if ((this.ocx == null)) {
@@ -559,13 +559,13 @@ namespace AxKV_Control_ChartLib {
                 if ((this.ocx == null)) {
                     throw new AxHost.InvalidActiveXStateException("ListTool_TextColor", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return AxHost.GetColorFromOleColor(((uint)(this.ocx.ListTool_TextColor)));
+                return AxHost.GetColorFromOleColor(this.ocx.ListTool_TextColor);
             }
             set {
                 if ((this.ocx == null)) {
                     throw new AxHost.InvalidActiveXStateException("ListTool_TextColor", AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                this.ocx.ListTool_TextColor = ((uint)(AxHost.GetOleColorFromColor(value)));
+                this.ocx.ListTool_TextColor = AxHost.GetOleColorFromColor(value);
             }
         }
         
@@ -577,13 +577,13 @@ namespace AxKV_Control_ChartLib {
                 if ((this.ocx == null)) {
                     throw new AxHost.InvalidActiveXStateException("ListTool_BkColor", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return AxHost.GetColorFromOleColor(((uint)(this.ocx.ListTool_BkColor)));
+                return AxHost.GetColorFromOleColor(this.ocx.ListTool_BkColor);
             }
             set {
                 if ((this.ocx == null)) {
                     throw new AxHost.InvalidActiveXStateException("ListTool_BkColor", AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                this.ocx.ListTool_BkColor = ((uint)(AxHost.GetOleColorFromColor(value)));
+                this.ocx.ListTool_BkColor = AxHost.GetOleColorFromColor(value);
             }
         }
         
@@ -928,13 +928,13 @@ namespace AxKV_Control_ChartLib {
                 if ((this.ocx == null)) {
                     throw new AxHost.InvalidActiveXStateException("ValueColor", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return AxHost.GetColorFromOleColor(((uint)(this.ocx.ValueColor)));
+                return AxHost.GetColorFromOleColor(this.ocx.ValueColor);
             }
             set {
                 if ((this.ocx == null)) {
                     throw new AxHost.InvalidActiveXStateException("ValueColor", AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                this.ocx.ValueColor = ((uint)(AxHost.GetOleColorFromColor(value)));
+                this.ocx.ValueColor = AxHost.GetOleColorFromColor(value);
             }
         }
         
