@@ -93,9 +93,9 @@ namespace KV_Control_ChartLib
         /// The first argument is passed by ref, so a handler can assign a new value to it and that
         /// value reaches the caller. If no handler is set, it comes back unchanged.
         /// </summary>
-        public void KeyUp(ref short a, short b) {
+        public void KeyUp(ref short keyCode, short shift) {
             if ((this.m_KeyUpDelegate != null)) {
-                this.m_KeyUpDelegate(ref a, b);
+                this.m_KeyUpDelegate(ref keyCode, shift);
             }
         }
         
@@ -103,15 +103,15 @@ namespace KV_Control_ChartLib
         /// The same by-ref rule as KeyUp applies: the handler can change the first value, and the
         /// second is a copy that the handler cannot pass back.
         /// </summary>
-        public void KeyDown(ref short a, short b) {
+        public void KeyDown(ref short keyCode, short shift) {
             if ((this.m_KeyDownDelegate != null)) {
-                this.m_KeyDownDelegate(ref a, b);
+                this.m_KeyDownDelegate(ref keyCode, shift);
             }
         }
         
-        public void MovePolarCursor(double a) {
+        public void MovePolarCursor(double angleOfRotation) {
             if ((this.m_MovePolarCursorDelegate != null)) {
-                this.m_MovePolarCursorDelegate(a);
+                this.m_MovePolarCursorDelegate(angleOfRotation);
             }
         }
         
@@ -132,15 +132,15 @@ namespace KV_Control_ChartLib
         /// and the last two are int, so a handler's signature must keep exactly this ordering and
         /// these widths.
         /// </summary>
-        public void MouseUp(short a, short b, int c, int d) {
+        public void MouseUp(short button, short shift, int x, int y) {
             if ((this.m_MouseUpDelegate != null)) {
-                this.m_MouseUpDelegate(a, b, c, d);
+                this.m_MouseUpDelegate(button, shift, x, y);
             }
         }
         
-        public void MouseDown(short a, short b, int c, int d) {
+        public void MouseDown(short button, short shift, int x, int y) {
             if ((this.m_MouseDownDelegate != null)) {
-                this.m_MouseDownDelegate(a, b, c, d);
+                this.m_MouseDownDelegate(button, shift, x, y);
             }
         }
         
@@ -148,15 +148,15 @@ namespace KV_Control_ChartLib
         /// The two int values go straight to the handler. Nothing here checks their range or
         /// whether the scroll actually moved.
         /// </summary>
-        public void OnGraphicVScroll(int a, int b) {
+        public void OnGraphicVScroll(int nSBCode, int nPos) {
             if ((this.m_OnGraphicVScrollDelegate != null)) {
-                this.m_OnGraphicVScrollDelegate(a, b);
+                this.m_OnGraphicVScrollDelegate(nSBCode, nPos);
             }
         }
         
-        public void OnGraphicHScroll(int a, int b) {
+        public void OnGraphicHScroll(int nSBCode, int nPos) {
             if ((this.m_OnGraphicHScrollDelegate != null)) {
-                this.m_OnGraphicHScrollDelegate(a, b);
+                this.m_OnGraphicHScrollDelegate(nSBCode, nPos);
             }
         }
         
@@ -164,18 +164,18 @@ namespace KV_Control_ChartLib
         /// The short code is passed on untouched. A code raised with no handler attached is
         /// silently discarded, so errors go unseen unless something subscribes.
         /// </summary>
-        public void ErrorMessage(short a) {
+        public void ErrorMessage(short errorID) {
             if ((this.m_ErrorMessageDelegate != null)) {
-                this.m_ErrorMessageDelegate(a);
+                this.m_ErrorMessageDelegate(errorID);
             }
         }
         
         /// <summary>
         /// The bool and the short reach the handler in the order received.
         /// </summary>
-        public void OnClickListSeries(bool a, short b) {
+        public void OnClickListSeries(bool showSeries, short seriesIndex) {
             if ((this.m_OnClickListSeriesDelegate != null)) {
-                this.m_OnClickListSeriesDelegate(a, b);
+                this.m_OnClickListSeriesDelegate(showSeries, seriesIndex);
             }
         }
         
@@ -248,9 +248,9 @@ namespace KV_Control_ChartLib
         /// <summary>
         /// The int is forwarded as is. Zero or negative values are not filtered.
         /// </summary>
-        public void MoveCursor(int a) {
+        public void MoveCursor(int currentValueIndex) {
             if ((this.m_MoveCursorDelegate != null)) {
-                this.m_MoveCursorDelegate(a);
+                this.m_MoveCursorDelegate(currentValueIndex);
             }
         }
         
