@@ -33,17 +33,17 @@ namespace KV_Control_ChartLib
         /// </summary>
         private void Init()
         {
-            UCOMIConnectionPoint tmp = null;
+            UCOMIConnectionPoint connectionPoint = null;
             // Identifier of the event interface whose connection point is requested. The
             // Guid(byte[]) constructor reads these 16 bytes in a fixed layout, so they must stay
             // exactly as written.
-            Guid g = new Guid(new byte[] { 91, 0x37, 0xa3, 0x9a, 20, 0x70, 0x6f, 0x44, 0xad, 0x3a, 0x41, 0x3f, 0x6f, 0x22, 0xa1, 5 });
+            Guid eventInterfaceId = new Guid(new byte[] { 91, 0x37, 0xa3, 0x9a, 20, 0x70, 0x6f, 0x44, 0xad, 0x3a, 0x41, 0x3f, 0x6f, 0x22, 0xa1, 5 });
             // A failing lookup throws here, before either field is set, so the next add tries the
             // lookup again.
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref g, out tmp);
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref eventInterfaceId, out connectionPoint);
             // Assigned only after the lookup returns, so a failed lookup leaves the null that
             // triggers Init next time.
-            this.m_ConnectionPoint = tmp;
+            this.m_ConnectionPoint = connectionPoint;
             this.m_aEventSinkHelpers = new ArrayList();
         }
 
